@@ -231,6 +231,45 @@ namespace sNeoi2021
         }
     }
     
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class neoi2021Step01 {
+
+        private neoi2021Step01Itm01 itm01Field;
+
+        private neoi2021Step01Itm02 itm02Field;
+
+        private neoi2021Step01Itm03 itm03Field;
+
+        public neoi2021Step01Itm01 Itm01 {
+            get {
+                return this.itm01Field;
+            }
+            set {
+                this.itm01Field = value;
+            }
+        }
+
+        public neoi2021Step01Itm02 Itm02 {
+            get {
+                return this.itm02Field;
+            }
+            set {
+                this.itm02Field = value;
+            }
+        }
+
+        public neoi2021Step01Itm03 Itm03 {
+            get {
+                return this.itm03Field;
+            }
+            set {
+                this.itm03Field = value;
+            }
+        }
+    }
+
     /// <summary>
     /// Applicant identity fields. Every member is a string, so the text is kept verbatim, with no
     /// trimming or number or date parsing. An empty element gives "" and a missing one gives null.
@@ -307,6 +346,56 @@ namespace sNeoi2021
             }
             set {
                 this.cI_Phone_1 = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class neoi2021Step01Itm02 {
+
+        private neoi2021Step01Itm02Card01 card01Field;
+
+        private neoi2021Step01Itm02Card02 card02Field;
+
+        private neoi2021Step01Itm02Card03 card03Field;
+
+        private neoi2021Step01Itm02Card04 card04Field;
+
+        public neoi2021Step01Itm02Card01 card01 {
+            get {
+                return this.card01Field;
+            }
+            set {
+                this.card01Field = value;
+            }
+        }
+
+        public neoi2021Step01Itm02Card02 card02 {
+            get {
+                return this.card02Field;
+            }
+            set {
+                this.card02Field = value;
+            }
+        }
+
+        public neoi2021Step01Itm02Card03 card03 {
+            get {
+                return this.card03Field;
+            }
+            set {
+                this.card03Field = value;
+            }
+        }
+
+        public neoi2021Step01Itm02Card04 card04 {
+            get {
+                return this.card04Field;
+            }
+            set {
+                this.card04Field = value;
             }
         }
     }
@@ -1046,6 +1135,45 @@ namespace sNeoi2021
         }
     }
 
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class neoi2021Step02 {
+
+        private neoi2021Step02Itm01 itm01Field;
+
+        private neoi2021Step02Itm02 itm02Field;
+
+        private neoi2021Step02Itm03 itm03Field;
+
+        public neoi2021Step02Itm01 Itm01 {
+            get {
+                return this.itm01Field;
+            }
+            set {
+                this.itm01Field = value;
+            }
+        }
+
+        public neoi2021Step02Itm02 Itm02 {
+            get {
+                return this.itm02Field;
+            }
+            set {
+                this.itm02Field = value;
+            }
+        }
+
+        public neoi2021Step02Itm03 Itm03 {
+            get {
+                return this.itm03Field;
+            }
+            set {
+                this.itm03Field = value;
+            }
+        }
+    }
+
     /// <summary>
     /// Holds four repeated lists. Because of the XmlElement attributes, each item appears directly
     /// as a sibling element ("fytiki", "zoiki", "melissok", "shrotrofia") with no wrapping
@@ -1303,6 +1431,128 @@ namespace sNeoi2021
         }
     }
     
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class neoi2021Step02Itm01Melissok {
+
+        private bool isExcluded;
+
+        private string aA;
+
+        private string farmCode;
+
+        private string productionType;
+
+        private string productionMethod;
+
+        public bool IsExcluded {
+            get {
+                return this.isExcluded;
+            }
+            set {
+                this.isExcluded = value;
+            }
+        }
+
+        public string AA {
+            get {
+                return this.aA;
+            }
+            set {
+                this.aA = value;
+            }
+        }
+
+        public string FarmCode {
+            get {
+                return this.farmCode;
+            }
+            set {
+                this.farmCode = value;
+            }
+        }
+
+        public string ProductionType {
+            get {
+                return this.productionType;
+            }
+            set {
+                this.productionType = value;
+            }
+        }
+
+        public string ProductionMethod {
+            get {
+                return this.productionMethod;
+            }
+            set {
+                this.productionMethod = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class neoi2021Step02Itm01Shrotrofia {
+
+        private bool isExcluded;
+
+        private string aA;
+
+        private string farmCode;
+
+        private string productionType;
+
+        private string productionMethod;
+
+        public bool IsExcluded {
+            get {
+                return this.isExcluded;
+            }
+            set {
+                this.isExcluded = value;
+            }
+        }
+
+        public string AA {
+            get {
+                return this.aA;
+            }
+            set {
+                this.aA = value;
+            }
+        }
+
+        public string FarmCode {
+            get {
+                return this.farmCode;
+            }
+            set {
+                this.farmCode = value;
+            }
+        }
+
+        public string ProductionType {
+            get {
+                return this.productionType;
+            }
+            set {
+                this.productionType = value;
+            }
+        }
+
+        public string ProductionMethod {
+            get {
+                return this.productionMethod;
+            }
+            set {
+                this.productionMethod = value;
+            }
+        }
+    }
+
     /// <summary>
     /// Same four-list flattened layout as neoi2021Step02Itm01, but built from different item types.
     /// Files for the two lists are not interchangeable per item.
@@ -1877,6 +2127,12 @@ namespace sNeoi2021
         }
     }
     
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class neoi2021Step02Itm03Card01 {
+    }
+
     /// <summary>
     /// One infrastructure row of numbered generic slots. Every value is raw text.
     /// </summary>
@@ -1964,6 +2220,52 @@ namespace sNeoi2021
         }
     }
     
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class neoi2021Step02Itm03Omades_p {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class neoi2021Step02Itm03Card04 {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class neoi2021Step02Itm03Card05 {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class neoi2021Step03 {
+
+        private neoi2021Step03Itm01 itm01Field;
+
+        private neoi2021Step03Itm03 itm03Field;
+
+        public neoi2021Step03Itm01 Itm01 {
+            get {
+                return this.itm01Field;
+            }
+            set {
+                this.itm01Field = value;
+            }
+        }
+
+        public neoi2021Step03Itm03 Itm03 {
+            get {
+                return this.itm03Field;
+            }
+            set {
+                this.itm03Field = value;
+            }
+        }
+    }
+
     /// <summary>
     /// Cards 02, 05, 06 and 07 may repeat and are flattened. Cards 01, 03 and 04 are single
     /// elements. If the XML holds two single-card elements, only one ends up in the property, while
@@ -2056,6 +2358,24 @@ namespace sNeoi2021
         }
     }
     
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class neoi2021Step03Itm01Card01 {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class neoi2021Step03Itm01Card02 {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class neoi2021Step03Itm01Card03 {
+    }
+
     /// <summary>
     /// Generic numbered slots stored as strings. The IntVal prefix does not enforce integers.
     /// </summary>
@@ -2143,6 +2463,24 @@ namespace sNeoi2021
         }
     }
 
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class neoi2021Step03Itm01Card05 {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class neoi2021Step03Itm01Card06 {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class neoi2021Step03Itm01Card07 {
+    }
+
     /// <summary>
     /// DecVal1 is a decimal-looking value kept as text, so the separator used in the file is what
     /// gets carried forward.
@@ -2218,5 +2556,17 @@ namespace sNeoi2021
                 this.comments3 = value;
             }
         }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class neoi2021Step04 {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class neoi2021Check {
     }
 }
